@@ -641,8 +641,8 @@ namespace LanriNor.SoldaRex.Tax.TaxDataBasic {
     public partial class SIWsResultArrayOfSIWsStatus {
         
         /// <summary>
-        /// XmlInclude registers MethodStatusRecord so the serializer can read it where this array
-        /// declares SIWsStatus.
+        /// XmlInclude registers MethodStatusRecord, which derives from this class and adds
+        /// MethodName, so the serializer knows it as a kind of this class.
         /// </summary>
         private SIWsStatus[] resultsField;
         
@@ -680,4 +680,489 @@ namespace LanriNor.SoldaRex.Tax.TaxDataBasic {
             }
         }
     }
+    
+    /// <remarks/>
+    [global::System.Diagnostics.DebuggerStepThroughAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "2.0.50727.4016")]
+    [global::System.SerializableAttribute()]
+    [global::System.Xml.Serialization.XmlTypeAttribute(Namespace="http://ws.strikeiron.com")]
+    [global::System.Xml.Serialization.XmlRootAttribute(Namespace="http://ws.strikeiron.com", IsNullable=false)]
+    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class SubscriptionInfo : global::System.Web.Services.Protocols.SoapHeader {
+        
+        /// <summary>
+        /// The out header of every response, in the ws namespace like LicenseInfo. GetRemainingHits
+        /// exists to refresh it.
+        /// </summary>
+        private int remainingHitsField;
+        
+        /// <remarks/>
+        public int RemainingHits {
+            get {
+                return this.remainingHitsField;
+            }
+            set {
+                this.remainingHitsField = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [global::System.Diagnostics.DebuggerStepThroughAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "2.0.50727.4016")]
+    [global::System.SerializableAttribute()]
+    [global::System.Xml.Serialization.XmlTypeAttribute(Namespace="http://ws.strikeiron.com")]
+    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class RegisteredUser {
+        
+        /// <summary>
+        /// Identifies a registered caller by user ID and password, serialized in the ws namespace
+        /// inside LicenseInfo.
+        /// </summary>
+        private string userIDField;
+        
+        private string passwordField;
+        
+        /// <remarks/>
+        public string UserID {
+            get {
+                return this.userIDField;
+            }
+            set {
+                this.userIDField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string Password {
+            get {
+                return this.passwordField;
+            }
+            set {
+                this.passwordField = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [global::System.Diagnostics.DebuggerStepThroughAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "2.0.50727.4016")]
+    [global::System.SerializableAttribute()]
+    [global::System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.strikeiron.com")]
+    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class TaxRateUSAData {
+        
+        /// <summary>
+        /// TotalSalesTax is the combined rate in percent.
+        /// </summary>
+        private string stateField;
+        
+        private string cityField;
+        
+        private decimal totalSalesTaxField;
+        
+        /// <remarks/>
+        public string State {
+            get {
+                return this.stateField;
+            }
+            set {
+                this.stateField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string City {
+            get {
+                return this.cityField;
+            }
+            set {
+                this.cityField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public decimal TotalSalesTax {
+            get {
+                return this.totalSalesTaxField;
+            }
+            set {
+                this.totalSalesTaxField = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [global::System.Diagnostics.DebuggerStepThroughAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "2.0.50727.4016")]
+    [global::System.SerializableAttribute()]
+    [global::System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.strikeiron.com")]
+    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class TaxRateCanadaData {
+        
+        /// <summary>
+        /// GST, PST and HST are rates in percent.
+        /// </summary>
+        private string provinceField;
+        
+        private decimal gSTField;
+        
+        private decimal pSTField;
+        
+        private decimal hSTField;
+        
+        /// <remarks/>
+        public string Province {
+            get {
+                return this.provinceField;
+            }
+            set {
+                this.provinceField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public decimal GST {
+            get {
+                return this.gSTField;
+            }
+            set {
+                this.gSTField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public decimal PST {
+            get {
+                return this.pSTField;
+            }
+            set {
+                this.pSTField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public decimal HST {
+            get {
+                return this.hSTField;
+            }
+            set {
+                this.hSTField = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [global::System.Diagnostics.DebuggerStepThroughAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "2.0.50727.4016")]
+    [global::System.SerializableAttribute()]
+    [global::System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.strikeiron.com")]
+    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class MethodStatusRecord : SIWsResultArrayOfSIWsStatus {
+        
+        /// <summary>
+        /// One method, by name, with the statuses it can return in the inherited Results.
+        /// </summary>
+        private string methodNameField;
+        
+        /// <remarks/>
+        public string MethodName {
+            get {
+                return this.methodNameField;
+            }
+            set {
+                this.methodNameField = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [global::System.Diagnostics.DebuggerStepThroughAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "2.0.50727.4016")]
+    [global::System.SerializableAttribute()]
+    [global::System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.strikeiron.com")]
+    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class SIWsOutputOfTaxRateUSAData {
+        
+        /// <summary>
+        /// Returned by GetTaxRateUS. ServiceResult is null when the status tells that nothing was
+        /// found.
+        /// </summary>
+        private SIWsStatus serviceStatusField;
+        
+        private TaxRateUSAData serviceResultField;
+        
+        /// <remarks/>
+        public SIWsStatus ServiceStatus {
+            get {
+                return this.serviceStatusField;
+            }
+            set {
+                this.serviceStatusField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public TaxRateUSAData ServiceResult {
+            get {
+                return this.serviceResultField;
+            }
+            set {
+                this.serviceResultField = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [global::System.Diagnostics.DebuggerStepThroughAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "2.0.50727.4016")]
+    [global::System.SerializableAttribute()]
+    [global::System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.strikeiron.com")]
+    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class SIWsOutputOfTaxRateCanadaData {
+        
+        /// <summary>
+        /// Returned by GetTaxRateCanada. ServiceResult is null when the status tells that nothing
+        /// was found.
+        /// </summary>
+        private SIWsStatus serviceStatusField;
+        
+        private TaxRateCanadaData serviceResultField;
+        
+        /// <remarks/>
+        public SIWsStatus ServiceStatus {
+            get {
+                return this.serviceStatusField;
+            }
+            set {
+                this.serviceStatusField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public TaxRateCanadaData ServiceResult {
+            get {
+                return this.serviceResultField;
+            }
+            set {
+                this.serviceResultField = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [global::System.Diagnostics.DebuggerStepThroughAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "2.0.50727.4016")]
+    [global::System.SerializableAttribute()]
+    [global::System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.strikeiron.com")]
+    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class SIWsOutputOfMethodStatusRecord {
+        
+        /// <summary>
+        /// Returned by GetStatusCodesForMethod. ServiceResult is null when the method is unknown.
+        /// </summary>
+        private SIWsStatus serviceStatusField;
+        
+        private MethodStatusRecord serviceResultField;
+        
+        /// <remarks/>
+        public SIWsStatus ServiceStatus {
+            get {
+                return this.serviceStatusField;
+            }
+            set {
+                this.serviceStatusField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public MethodStatusRecord ServiceResult {
+            get {
+                return this.serviceResultField;
+            }
+            set {
+                this.serviceResultField = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [global::System.Diagnostics.DebuggerStepThroughAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "2.0.50727.4016")]
+    [global::System.SerializableAttribute()]
+    [global::System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.strikeiron.com")]
+    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class SIWsOutputOfSIWsResultArrayOfMethodStatusRecord {
+        
+        /// <summary>
+        /// Returned by GetStatusCodes, with one record for each method of the service.
+        /// </summary>
+        private SIWsStatus serviceStatusField;
+        
+        private SIWsResultArrayOfMethodStatusRecord serviceResultField;
+        
+        /// <remarks/>
+        public SIWsStatus ServiceStatus {
+            get {
+                return this.serviceStatusField;
+            }
+            set {
+                this.serviceStatusField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public SIWsResultArrayOfMethodStatusRecord ServiceResult {
+            get {
+                return this.serviceResultField;
+            }
+            set {
+                this.serviceResultField = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.4016")]
+    public delegate void GetTaxRateUSCompletedEventHandler(object sender, GetTaxRateUSCompletedEventArgs e);
+    
+    /// <remarks/>
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.4016")]
+    [global::System.Diagnostics.DebuggerStepThroughAttribute()]
+    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class GetTaxRateUSCompletedEventArgs : global::System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] resultsField;
+        
+        internal GetTaxRateUSCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.resultsField = results;
+        }
+        
+        /// <remarks/>
+        public SIWsOutputOfTaxRateUSAData Result {
+            get {
+                // Throws the call's error inside a TargetInvocationException, or an
+                // InvalidOperationException when the call was cancelled.
+                this.RaiseExceptionIfNecessary();
+                return ((SIWsOutputOfTaxRateUSAData)(this.resultsField[0]));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.4016")]
+    public delegate void GetTaxRateCanadaCompletedEventHandler(object sender, GetTaxRateCanadaCompletedEventArgs e);
+    
+    /// <remarks/>
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.4016")]
+    [global::System.Diagnostics.DebuggerStepThroughAttribute()]
+    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class GetTaxRateCanadaCompletedEventArgs : global::System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] resultsField;
+        
+        internal GetTaxRateCanadaCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.resultsField = results;
+        }
+        
+        /// <remarks/>
+        public SIWsOutputOfTaxRateCanadaData Result {
+            get {
+                // Throws the call's error inside a TargetInvocationException, or an
+                // InvalidOperationException when the call was cancelled.
+                this.RaiseExceptionIfNecessary();
+                return ((SIWsOutputOfTaxRateCanadaData)(this.resultsField[0]));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.4016")]
+    public delegate void GetStatusCodesForMethodCompletedEventHandler(object sender, GetStatusCodesForMethodCompletedEventArgs e);
+    
+    /// <remarks/>
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.4016")]
+    [global::System.Diagnostics.DebuggerStepThroughAttribute()]
+    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class GetStatusCodesForMethodCompletedEventArgs : global::System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] resultsField;
+        
+        internal GetStatusCodesForMethodCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.resultsField = results;
+        }
+        
+        /// <remarks/>
+        public SIWsOutputOfMethodStatusRecord Result {
+            get {
+                // Throws the call's error inside a TargetInvocationException, or an
+                // InvalidOperationException when the call was cancelled.
+                this.RaiseExceptionIfNecessary();
+                return ((SIWsOutputOfMethodStatusRecord)(this.resultsField[0]));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.4016")]
+    public delegate void GetStatusCodesCompletedEventHandler(object sender, GetStatusCodesCompletedEventArgs e);
+    
+    /// <remarks/>
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.4016")]
+    [global::System.Diagnostics.DebuggerStepThroughAttribute()]
+    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class GetStatusCodesCompletedEventArgs : global::System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] resultsField;
+        
+        internal GetStatusCodesCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.resultsField = results;
+        }
+        
+        /// <remarks/>
+        public SIWsOutputOfSIWsResultArrayOfMethodStatusRecord Result {
+            get {
+                // Throws the call's error inside a TargetInvocationException, or an
+                // InvalidOperationException when the call was cancelled.
+                this.RaiseExceptionIfNecessary();
+                return ((SIWsOutputOfSIWsResultArrayOfMethodStatusRecord)(this.resultsField[0]));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.4016")]
+    public delegate void GetServiceInfoCompletedEventHandler(object sender, GetServiceInfoCompletedEventArgs e);
+    
+    /// <remarks/>
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.4016")]
+    [global::System.Diagnostics.DebuggerStepThroughAttribute()]
+    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class GetServiceInfoCompletedEventArgs : global::System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] resultsField;
+        
+        internal GetServiceInfoCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.resultsField = results;
+        }
+        
+        /// <remarks/>
+        public SIWsOutputOfSIWsResultArrayOfServiceInfoRecord Result {
+            get {
+                // Throws the call's error inside a TargetInvocationException, or an
+                // InvalidOperationException when the call was cancelled.
+                this.RaiseExceptionIfNecessary();
+                return ((SIWsOutputOfSIWsResultArrayOfServiceInfoRecord)(this.resultsField[0]));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.4016")]
+    public delegate void GetRemainingHitsCompletedEventHandler(object sender, global::System.ComponentModel.AsyncCompletedEventArgs e);
 }
