@@ -56,6 +56,7 @@ namespace LanriNor.SoldaRex.Tax.Stubs {
 
         private readonly int hitsPerCaller;
 
+        // Only the one thread that serves the requests reads and writes it.
         private readonly Dictionary<string, int> hitsByCaller = new Dictionary<string, int>();
 
         private readonly Dictionary<string, string[]> zipCodes = new Dictionary<string, string[]>();
@@ -123,27 +124,27 @@ namespace LanriNor.SoldaRex.Tax.Stubs {
                 return;
             }
             int remainingHits;
-            lock (hitsByCaller) {
-                if (!hitsByCaller.TryGetValue(caller, out remainingHits)) {
-                    remainingHits = hitsPerCaller;
-                }
-                if (method == "GetTaxRateUS" || method == "GetTaxRateCanada") {
-                    if (remainingHits <= 0) {
-                        Fault(context, "No hits are left for " + caller + ".");
-                        return;
-                    }
-                    remainingHits--;
-                }
-                hitsByCaller[caller] = remainingHits;
+            if (!hitsByCaller.TryGetValue(caller, out remainingHits)) {
+                remainingHits = hitsPerCaller;
             }
+            if (method == "GetTaxRateUS" || method == "GetTaxRateCanada") {
+                if (remainingHits <= 0) {
+                    Fault(context, "No hits are left for " + caller + ".");
+                    return;
+                }
+                remainingHits--;
+            }
+            hitsByCaller[caller] = remainingHits;
             string argument = (string)call.Elements().FirstOrDefault();
-            XElement output = null;
+            object[] output = null;
             switch (method) {
                 case "GetTaxRateUS":
-                    output = TaxRateUS(argument);
+                    output = Lookup(argument, "^[0-9]{5}\\z", zipCodes, row => new[] {
+                        new XElement(Www + "State", row[0]), new XElement(Www + "City", row[1]), new XElement(Www + "TotalSalesTax", row[2]) });
                     break;
                 case "GetTaxRateCanada":
-                    output = TaxRateCanada(argument);
+                    output = Lookup(argument, "^[A-Za-z]{2}\\z", provinces, row => new[] { new XElement(Www + "Province", argument.ToUpperInvariant()),
+                        new XElement(Www + "GST", row[0]), new XElement(Www + "PST", row[1]), new XElement(Www + "HST", row[2]) });
                     break;
                 case "GetStatusCodesForMethod":
                     output = StatusCodes.ContainsKey(argument ?? "")
@@ -161,36 +162,21 @@ namespace LanriNor.SoldaRex.Tax.Stubs {
                         Info("Provinces", provinces.Count.ToString(CultureInfo.InvariantCulture)))));
                     break;
             }
-            if (output != null) {
-                output.Name = call.Name + "Result";
-            }
             Send(context, 200, new XElement(Soap + "Header",
                     new XElement(Ws + "SubscriptionInfo", new XElement(Ws + "RemainingHits", remainingHits))),
-                new XElement(Soap + "Body", new XElement(call.Name + "Response", output)));
+                new XElement(Soap + "Body", new XElement(call.Name + "Response", output == null ? null : new XElement(call.Name + "Result", output))));
         }
 
-        private XElement TaxRateUS(string zipCode) {
+        // A rate lookup: invalid input unless the key matches the pattern, else found or not found in the table.
+        private static object[] Lookup(string key, string pattern, Dictionary<string, string[]> table, Func<string[], XElement[]> result) {
             string[] row;
-            if (zipCode == null || !Regex.IsMatch(zipCode, "^[0-9]{5}\\z")) {
+            if (key == null || !Regex.IsMatch(key, pattern)) {
                 return Output(Invalid, null);
             }
-            if (!zipCodes.TryGetValue(zipCode, out row)) {
+            if (!table.TryGetValue(key, out row)) {
                 return Output(NotFound, null);
             }
-            return Output(Found, new XElement(Www + "ServiceResult",
-                new XElement(Www + "State", row[0]), new XElement(Www + "City", row[1]), new XElement(Www + "TotalSalesTax", row[2])));
-        }
-
-        private XElement TaxRateCanada(string province) {
-            string[] row;
-            if (province == null || !Regex.IsMatch(province, "^[A-Za-z]{2}\\z")) {
-                return Output(Invalid, null);
-            }
-            if (!provinces.TryGetValue(province, out row)) {
-                return Output(NotFound, null);
-            }
-            return Output(Found, new XElement(Www + "ServiceResult", new XElement(Www + "Province", province.ToUpperInvariant()),
-                new XElement(Www + "GST", row[0]), new XElement(Www + "PST", row[1]), new XElement(Www + "HST", row[2])));
+            return Output(Found, new XElement(Www + "ServiceResult", result(row)));
         }
 
         // The content of a MethodStatusRecord: the statuses in the Results of its base, then its name.
@@ -204,8 +190,9 @@ namespace LanriNor.SoldaRex.Tax.Stubs {
             return new XElement(Www + "ServiceInfoRecord", new XElement(Www + "InfoKey", key), new XElement(Www + "InfoValue", value));
         }
 
-        private static XElement Output(int code, XElement serviceResult) {
-            return new XElement(Www + "Output", Status(code), serviceResult);
+        // The content of an operation's Result element.
+        private static object[] Output(int code, XElement serviceResult) {
+            return new object[] { Status(code), serviceResult };
         }
 
         private static XElement Status(int code) {
