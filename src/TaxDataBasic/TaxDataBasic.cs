@@ -426,7 +426,7 @@ namespace LanriNor.SoldaRex.Tax.TaxDataBasic {
             }
             System.Uri wsUri = new System.Uri(url);
             if (((wsUri.Port >= 1024) 
-                        && (string.Compare(wsUri.Host, "localHost", System.StringComparison.OrdinalIgnoreCase) == 0))) {
+                        && (string.Compare(wsUri.Host, "localhost", System.StringComparison.OrdinalIgnoreCase) == 0))) {
                 return true;
             }
             return false;
